@@ -20,7 +20,8 @@ public class ShowUIStarsContr : MonoBehaviour
     [ContextMenu(" FreshStar()")]
     public void FreshStar()
     {
-        
+        StopAllCoroutines();
+        Start();
     }
     void _FreashTime(float time,Text text)
     {
