@@ -7,7 +7,7 @@ public sealed class SRLayerMask
 	/// <summary>
 	/// Equals int.MaxValue, so bits 0 to 30 are set and layer 31, the sign bit, is left out.
 	/// </summary>
-	public const int  All = 2147483647;
+	public const int  All = int.MaxValue;
 	
 	public const int  None = 0;
 	
